@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Reflection;
 using Ralrovan.MusicIsBack.Resources;
 using Xunit;
@@ -10,6 +11,19 @@ namespace Ralrovan.MusicIsBack.Tests {
                 if (property.PropertyType == typeof(string)) {
                     Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
                 }
+            }
+        }
+
+        [Fact]
+        public void CultureChoosesTheLanguageAndFallsBackToEnglish() {
+            try {
+                AppResources.Culture = new CultureInfo("pt-BR");
+                Assert.Equal("pt-BR", AppResources.ResourceLanguage);
+                Assert.Equal("sobre", AppResources.AboutPageTitle);
+                AppResources.Culture = new CultureInfo("fr-FR");
+                Assert.Equal("en-US", AppResources.ResourceLanguage);
+            } finally {
+                AppResources.Culture = null;
             }
         }
     }
